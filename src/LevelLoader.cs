@@ -1,0 +1,5 @@
+public class LevelLoader
+{
+	public static readonly LevelLoader instance = new LevelLoader();
+	public int level;
+}

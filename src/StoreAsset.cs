@@ -1,0 +1,5 @@
+using Soomla.Store;
+
+public class StoreAsset : IStoreAssets
+{
+}
