@@ -8,15 +8,13 @@ public static class FBShare
 
   public static void ShareBrag()
 	{
-		string url = ServerURL;
-
 		var star = 0;
 
 		// Star count stays 0 when the scene has no object named Board, so the message still posts.
 		if(GameObject.Find("Board")) star = GameObject.Find("Board").GetComponent<Board>().star;
 		var level = LevelLoader.instance.level;
 
-		Uri uri = new Uri(url);
+		Uri uri = new Uri(ServerURL);
 		string title	    	= "Checkout my score!";
 		string description	= "I am on a roll! I earned " + star + " stars when completing level " + level + " in Candy Delight! Play for free and see how you measure up!";
 

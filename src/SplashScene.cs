@@ -8,30 +8,20 @@ public class SplashScene : MonoBehaviour
 {
 	void Start ()
 	{
-		
 		GoogleAdsController.instance.RequestInterstitial();
 		StoreEventHandler.instance.InitializeEventHandler();
 
-		
-		SoomlaStore.Initialize(new StoreAsset()); 
+		SoomlaStore.Initialize(new StoreAsset());
 		SoomlaProfile.Initialize ();
 
-		
-		
-		string gameId = null;
+		string gameId = "YOUR_UNITY_ADS_GAME_ID";
 		bool testModeFlag = false;
-
-		gameId = "YOUR_UNITY_ADS_GAME_ID";
-
-
 
 		// Skipped where ads are unsupported, or when returning to this scene finds them already
 		// initialized.
 		if (Advertisement.isSupported && !Advertisement.isInitialized) {
 			Advertisement.Initialize (gameId, testModeFlag);
 		}
-
-
 	}
 
 	/// <summary>

@@ -12,12 +12,9 @@ public class UnityAdsInitializer : MonoBehaviour
 	
 	// Use this for initialization
 	void Start () {
-        string gameId = null;
-        gameId = androidGameId;
-
         // Skips unsupported devices and never initializes twice, even when another instance
         // starts.
         if (Advertisement.isSupported && !Advertisement.isInitialized)
-            Advertisement.Initialize(gameId, testMode);
+            Advertisement.Initialize(androidGameId, testMode);
 	}
 }
